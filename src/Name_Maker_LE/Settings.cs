@@ -1,0 +1,103 @@
+using System;
+using System.Xml.Serialization;
+using System.IO;
+
+namespace Name_Maker_LE
+{
+    [Serializable]
+    public class Settings
+    {
+        public int Count { get; set; }
+        public bool Registered { get; set; }
+        public string RegCode { get; set; }
+        public string Token { get; set; }
+        public bool Reviewed { get; set; }
+        public int Rating { get; set; }
+        public bool IsNewVersion { get; set; }
+        public string DownloadPage { get; set; }
+
+        public DateTime CheckDate { get; set; }
+        /// <summary>
+        /// XmlSerializer needs this public parameterless constructor. It runs before loading, so
+        /// elements missing from the XML keep these defaults.
+        /// </summary>
+        public Settings()
+        {
+            Count = 0;
+            Registered = false;
+            RegCode = String.Empty;
+            Token = String.Empty;
+            Reviewed = false;
+            Rating = -1;
+            IsNewVersion = false;
+            DownloadPage = String.Empty;
+            CheckDate = DateTime.Today;
+        }
+        public static void Serialize(string file, Settings c)
+        {
+            try
+            {
+                XmlSerializer serializer = new XmlSerializer(c.GetType());
+
+                // CreateText empties any existing file first, so the previous settings are lost
+                // even if serialization then fails.
+                StreamWriter writer = File.CreateText(file);
+
+                serializer.Serialize(writer, c);
+                writer.Flush();
+                writer.Close();
+            }
+            catch (Exception exc)
+            {
+                throw;
+            }
+        }
+        public static Settings Deserialize(string file)
+        {
+            Settings c = null;
+            try
+            {
+                XmlSerializer serializer = new XmlSerializer(typeof(Settings));
+
+                // A missing file throws here, and the exception reaches the caller.
+                StreamReader reader = File.OpenText(file);
+
+                c = (Settings)serializer.Deserialize(reader);
+
+                reader.Close();
+            }
+            catch (Exception exc)
+            {
+                throw;
+            }
+
+            return c;
+        }
+
+        public static string StringSerialize(Settings c)
+        {
+            XmlSerializer serializer = new XmlSerializer(c.GetType());
+
+            StringWriter writer = new StringWriter();
+
+            serializer.Serialize(writer, c);
+            writer.Flush();
+            writer.Close();
+            // ToString still works after Close, because a StringWriter keeps its buffer.
+            return writer.ToString();
+        }
+        public static Settings StringDeserialize(string data)
+        {
+
+            XmlSerializer serializer = new XmlSerializer(typeof(Settings));
+
+            StringReader reader = new StringReader(data);
+
+            // Malformed XML throws InvalidOperationException here.
+            Settings s = (Settings)serializer.Deserialize(reader);
+            reader.Close();           
+
+            return s;
+        }
+    }
+}
