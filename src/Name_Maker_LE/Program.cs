@@ -7,9 +7,9 @@ namespace Name_Maker_LE
     static class Program
     {
         /// <summary>
-        /// A one-element array whose single entry is null is what gets passed to Run.
+        /// An empty command line is what gets passed to Run.
         /// </summary>
-        static string[] args = new string[1];
+        static string[] args = new string[0];
 
         [STAThread]
         static void Main() {
