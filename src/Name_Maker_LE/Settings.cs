@@ -60,11 +60,11 @@ namespace Name_Maker_LE
                 XmlSerializer serializer = new XmlSerializer(typeof(Settings));
 
                 // A missing file throws here, and the exception reaches the caller.
-                StreamReader reader = File.OpenText(file);
-
-                c = (Settings)serializer.Deserialize(reader);
-
-                reader.Close();
+                // using closes the reader even when malformed XML throws, so later saves can replace the file.
+                using (StreamReader reader = File.OpenText(file))
+                {
+                    c = (Settings)serializer.Deserialize(reader);
+                }
             }
             catch (Exception exc)
             {
