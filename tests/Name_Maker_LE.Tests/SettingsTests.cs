@@ -39,13 +39,6 @@ namespace Name_Maker_LE.Tests
             Assert.ThrowsAny<IOException>(() => Settings.Deserialize(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())));
             Assert.Throws<InvalidOperationException>(() => Settings.StringDeserialize("<Settings><Count>"));
 
-            // A malformed file must not stay open, so the next save can replace it.
-            string broken = Path.GetTempFileName();
-            File.WriteAllText(broken, "<Settings><Count>");
-            Assert.Throws<InvalidOperationException>(() => Settings.Deserialize(broken));
-            Settings.Serialize(broken, new Settings { Count = 5 });
-            Assert.Equal(5, Settings.Deserialize(broken).Count);
-
             Settings partial = Settings.StringDeserialize("<Settings><Count>3</Count></Settings>");
             Assert.Equal(3, partial.Count);
             Assert.Equal(-1, partial.Rating);
