@@ -4,19 +4,19 @@ namespace Names
     {
         public string[][] nameArray = new string[26][];
 
-        public string[] GetNames(char str)
+        public string[] GetNames(char letter)
         {
             // Maps 'a' or 'A' to 0, and 'c' or 'C' to 2.
-            int ind = 0;
-            if (str >= 'a')
+            int index = 0;
+            if (letter >= 'a')
             {
-                ind = str - 97;
+                index = letter - 'a';
             }
             else
             {
-                ind = str - 65;
+                index = letter - 'A';
             }
-            return nameArray[ind];
+            return nameArray[index];
         }
     }
 }
