@@ -32,8 +32,7 @@ namespace Name_Maker_LE
         /// Called by the base class during Run to supply the main window.
         /// </summary>
         protected override void OnCreateMainForm() {
-            MainForm form = new MainForm();
-            this.MainForm = form;
+            this.MainForm = new MainForm();
         }
     }
 }
