@@ -101,7 +101,7 @@ namespace Cyvotra.Controls
                     // In Integer mode the text is parsed as Int32 and then widened to float, so
                     // large values can lose precision.
                     this._Value = (this.ToValidate == ValidateType.Integer)
-                        ? (float)Int32.Parse(str, this.NumStyles)
+                        ? Int32.Parse(str, this.NumStyles)
                         : Single.Parse(str, this.NumStyles);
 
                     break;
