@@ -33,17 +33,17 @@ namespace Name_Maker_LE
             DownloadPage = String.Empty;
             CheckDate = DateTime.Today;
         }
-        public static void Serialize(string file, Settings c)
+        public static void Serialize(string file, Settings settings)
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(c.GetType());
+                XmlSerializer serializer = new XmlSerializer(settings.GetType());
 
                 // CreateText empties any existing file first, so the previous settings are lost
                 // even if serialization then fails.
                 StreamWriter writer = File.CreateText(file);
 
-                serializer.Serialize(writer, c);
+                serializer.Serialize(writer, settings);
                 writer.Flush();
                 writer.Close();
             }
@@ -54,7 +54,7 @@ namespace Name_Maker_LE
         }
         public static Settings Deserialize(string file)
         {
-            Settings c = null;
+            Settings settings = null;
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Settings));
@@ -63,7 +63,7 @@ namespace Name_Maker_LE
                 // using closes the reader even when malformed XML throws, so later saves can replace the file.
                 using (StreamReader reader = File.OpenText(file))
                 {
-                    c = (Settings)serializer.Deserialize(reader);
+                    settings = (Settings)serializer.Deserialize(reader);
                 }
             }
             catch (Exception exc)
@@ -71,16 +71,16 @@ namespace Name_Maker_LE
                 throw;
             }
 
-            return c;
+            return settings;
         }
 
-        public static string StringSerialize(Settings c)
+        public static string StringSerialize(Settings settings)
         {
-            XmlSerializer serializer = new XmlSerializer(c.GetType());
+            XmlSerializer serializer = new XmlSerializer(settings.GetType());
 
             StringWriter writer = new StringWriter();
 
-            serializer.Serialize(writer, c);
+            serializer.Serialize(writer, settings);
             writer.Flush();
             writer.Close();
             // ToString still works after Close, because a StringWriter keeps its buffer.
@@ -94,10 +94,10 @@ namespace Name_Maker_LE
             StringReader reader = new StringReader(data);
 
             // Malformed XML throws InvalidOperationException here.
-            Settings s = (Settings)serializer.Deserialize(reader);
+            Settings settings = (Settings)serializer.Deserialize(reader);
             reader.Close();           
 
-            return s;
+            return settings;
         }
     }
 }
