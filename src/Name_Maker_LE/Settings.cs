@@ -47,7 +47,7 @@ namespace Name_Maker_LE
                 writer.Flush();
                 writer.Close();
             }
-            catch (Exception exc)
+            catch (Exception)
             {
                 throw;
             }
@@ -66,7 +66,7 @@ namespace Name_Maker_LE
                     settings = (Settings)serializer.Deserialize(reader);
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
                 throw;
             }
